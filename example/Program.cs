@@ -1,4 +1,3 @@
-// The start: does the engine's part for src/.
 using System;
 using UnityEngine;
 using UnityEngine.EventSystems;

@@ -9,6 +9,7 @@ public class ColorTransition : MonoBehaviour, IPointerEnterHandler, IPointerExit
     public Color pointerDown;
 
     private Image image;
+    private bool pointerInside;
 
     /// <summary>
     /// Needs an Image on this object, or OnEnable throws.
@@ -28,10 +29,12 @@ public class ColorTransition : MonoBehaviour, IPointerEnterHandler, IPointerExit
     ///**************  Pointer Event Handlers  ***************/
 
     public void OnPointerEnter(PointerEventData ped) {
+        pointerInside = true;
         image.color = pointerEnter;
     }
 
     public void OnPointerExit(PointerEventData ped) {
+        pointerInside = false;
         image.color = normal;
     }
 
@@ -40,6 +43,6 @@ public class ColorTransition : MonoBehaviour, IPointerEnterHandler, IPointerExit
     }
 
     public void OnPointerUp(PointerEventData ped) {
-        image.color = pointerEnter;
+        image.color = pointerInside ? pointerEnter : normal;
     }
 }
